@@ -7,7 +7,7 @@ using iGUI;
 
 public static class Program
 {
-	public static void loadMenu()
+	static void loadMenu()
 	{
 		new iGUICode_menu();
 		iGUICode_menu menu = iGUICode_menu.getInstance();
@@ -17,7 +17,7 @@ public static class Program
 		menu.image1 = new iGUIImage();
 	}
 
-	public static void loadFlight()
+	static void loadFlight()
 	{
 		new iGUICode_dauphin();
 		iGUICode_dauphin flight = iGUICode_dauphin.getInstance();
